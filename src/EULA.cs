@@ -31,7 +31,6 @@ namespace Mivilio.UI.Resources
 
                 if (null == RTFstream)
                 { // no guess; fallback is English
-                    // Final fallback; no further check follows.
                     searchFor = "Mivilio.UI.Resources.EULA.en.rtf";
                     RTFstream = myAssembly.GetManifestResourceStream(searchFor);
                 }
